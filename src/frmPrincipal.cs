@@ -3,8 +3,8 @@ using System.Windows.Forms;
 
 namespace apuntalamientosNORRATEC
 {
-    // Ventana principal: edita el encabezado y un renglon de ventana y otro de arco y
-    // abre un documento de Docs/.
+    // Ventana principal: edita el encabezado y un renglon de ventana y otro de arco,
+    // abre un documento de Docs/ y muestra el reporte.
     public class frmPrincipal : Form
     {
         private enviarEncabezados encabezado = new enviarEncabezados();
@@ -26,12 +26,15 @@ namespace apuntalamientosNORRATEC
 
             Button btnAbrir = new Button { Text = "Abrir PDF", AutoSize = true };
             btnAbrir.Click += btnAbrir_Click;
+            Button btnReporte = new Button { Text = "Reporte", AutoSize = true };
+            btnReporte.Click += btnReporte_Click;
             txtDocumento.Width = 250;
 
             FlowLayoutPanel barra = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
             barra.Controls.Add(new Label { Text = "Documento:", AutoSize = true, Anchor = AnchorStyles.Left });
             barra.Controls.Add(txtDocumento);
             barra.Controls.Add(btnAbrir);
+            barra.Controls.Add(btnReporte);
 
             Controls.Add(tabla);
             Controls.Add(barra);
@@ -48,6 +51,14 @@ namespace apuntalamientosNORRATEC
         private void btnAbrir_Click(object sender, EventArgs e)
         {
             new Doc().abrirPDF(txtDocumento.Text);
+        }
+
+        private void btnReporte_Click(object sender, EventArgs e)
+        {
+            using (frmReporte reporte = new frmReporte(encabezado))
+            {
+                reporte.ShowDialog(this);
+            }
         }
     }
 }
