@@ -225,6 +225,10 @@ namespace apuntalamientosNORRATEC
                     {
                         resultado = c;
                     }
+                    else
+                    {
+                        resultado = e;
+                    }
                 }
 
                 else

@@ -58,10 +58,10 @@ namespace apuntalamientosNORRATEC
         }
 
         [Fact]
-        public void TresResultadosDeEsbeltez()
+        public void EsbeltezDentroYFueraDelRango()
         {
             Assert.Equal("intermedia", ventana.mEsbeltez(5, 10, 2, "intermedia", "larga"));
-            Assert.Equal("", ventana.mEsbeltez(1, 10, 2, "intermedia", "larga"));
+            Assert.Equal("larga", ventana.mEsbeltez(1, 10, 2, "intermedia", "larga"));
             Assert.Equal("larga", ventana.mEsbeltez(10, 10, 2, "intermedia", "larga"));
         }
 
