@@ -1,6 +1,3 @@
-using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
-
 namespace apuntalamientosNORRATEC
 {
     // -------------------------------------------------------
